@@ -1525,7 +1525,7 @@ public class Form1 : Form
 		{
 			updateInfo();
 			FFB_updateWheelParameters((float)(st_wheel_left_airpressure/255.0), (float)(st_wheel_right_airpressure/255.0), (float)(st_wheel_type/255.0));
-			FFB_updateRoadParameters(124, (float)(st_road_rugosity/255.0));
+			FFB_updateRoadParameters((float)(st_road_friction/255.0), (float)(st_road_rugosity/255.0));
 			FFB_updateDynamicParameters((float)(st_vehicle_speed/255.0), (float)(st_wheel_left_lateralforce/255.0), (float)(st_wheel_left_shock/255.0), (float)(st_wheel_right_lateralforce/255.0), (float)(st_wheel_right_shock/255.0));
 		}
 
