@@ -109,4 +109,16 @@ public class Form1Tests : IDisposable
 		Assert.Equal(new[] { 0, 0 }, new[] { form.wrs.Value, form.wls.Value });
 		Assert.Equal(new[] { "0", "0" }, new[] { Signal("st_wheel_right_shock"), Signal("st_wheel_left_shock") });
 	}
+
+	[Fact]
+	public void AboutAuthoringLinkShowsForm2AgainAfterItIsClosed()
+	{
+		for (int click = 0; click < 2; click++)
+		{
+			Raise(form.LinkLabel1, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(form.LinkLabel1.Links[0]));
+			Form2 about = Application.OpenForms.OfType<Form2>().Single();
+			Assert.True(about.Visible);
+			about.Close();
+		}
+	}
 }
