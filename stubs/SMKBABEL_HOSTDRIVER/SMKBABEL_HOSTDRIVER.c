@@ -28,10 +28,14 @@ static int keep(const char *name, float value)
 int start_JALTALORBabel(void)
 {
 	const char *error = getenv("JALTALOR250FFB_ERROR");
-	char *end = NULL;
-	long code = error != NULL ? strtol(error, &end, 10) : 1;
-	if (end == error || (end != NULL && *end != '\0'))
-		code = 1;
+	char *end;
+	long code = 1;
+	if (error != NULL && *error != '\0')
+	{
+		long number = strtol(error, &end, 10);
+		if (*end == '\0')
+			code = number;
+	}
 	started = code == 1;
 	return (int)code;
 }
