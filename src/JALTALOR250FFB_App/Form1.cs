@@ -267,7 +267,7 @@ public class Form1 : Form
 			//
 			//PictureBox1
 			//
-			this.PictureBox1.Image = (System.Drawing.Image)My.Resources.Resources.fenbeto_logo;
+			this.PictureBox1.Image = My.Resources.Resources.fenbeto_logo;
 			this.PictureBox1.Location = new System.Drawing.Point(358, 10);
 			this.PictureBox1.Name = "PictureBox1";
             this.PictureBox1.Size = new System.Drawing.Size(348, 95);
@@ -1531,7 +1531,7 @@ public class Form1 : Form
 
 		private void TrackBar1_Scroll(object sender, System.EventArgs e)
 		{
-			FFB_setStrongness((float)(((double)strongness.Value)/255.0));
+			FFB_setStrongness((float)(strongness.Value/255.0));
 		}
 
 		private void TrackBar8_Scroll(object sender, System.EventArgs e)

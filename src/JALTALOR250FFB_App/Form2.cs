@@ -21,7 +21,7 @@ public class Form2 : Form
 		this.Label1 = new System.Windows.Forms.Label();
 		((System.ComponentModel.ISupportInitialize)this.PictureBox1).BeginInit();
 		this.SuspendLayout();
-		this.PictureBox1.Image = (System.Drawing.Image)My.Resources.Resources.fenbeto_logo;
+		this.PictureBox1.Image = My.Resources.Resources.fenbeto_logo;
 		this.PictureBox1.Location = new System.Drawing.Point(12, 12);
 		this.PictureBox1.Name = "PictureBox1";
 		this.PictureBox1.Size = new System.Drawing.Size(348, 95);
