@@ -654,15 +654,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(Label1_Click);
+				EventHandler handler = new EventHandler(Label1_Click);
 				if (this._Label1 != null)
 				{
-					this._Label1.Click -= value2;
+					this._Label1.Click -= handler;
 				}
 				this._Label1 = value;
 				if (this._Label1 != null)
 				{
-					this._Label1.Click += value2;
+					this._Label1.Click += handler;
 				}
 			}
 		}
@@ -677,15 +677,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(Label2_Click);
+				EventHandler handler = new EventHandler(Label2_Click);
 				if (this._Label2 != null)
 				{
-					this._Label2.Click -= value2;
+					this._Label2.Click -= handler;
 				}
 				this._Label2 = value;
 				if (this._Label2 != null)
 				{
-					this._Label2.Click += value2;
+					this._Label2.Click += handler;
 				}
 			}
 		}
@@ -742,15 +742,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar9_Scroll);
+				EventHandler handler = new EventHandler(TrackBar9_Scroll);
 				if (this._speedvh != null)
 				{
-					this._speedvh.Scroll -= value2;
+					this._speedvh.Scroll -= handler;
 				}
 				this._speedvh = value;
 				if (this._speedvh != null)
 				{
-					this._speedvh.Scroll += value2;
+					this._speedvh.Scroll += handler;
 				}
 			}
 		}
@@ -765,15 +765,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(CheckBox1_CheckedChanged);
+				EventHandler handler = new EventHandler(CheckBox1_CheckedChanged);
 				if (this._CheckBox1 != null)
 				{
-					this._CheckBox1.CheckedChanged -= value2;
+					this._CheckBox1.CheckedChanged -= handler;
 				}
 				this._CheckBox1 = value;
 				if (this._CheckBox1 != null)
 				{
-					this._CheckBox1.CheckedChanged += value2;
+					this._CheckBox1.CheckedChanged += handler;
 				}
 			}
 		}
@@ -788,15 +788,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(CheckBox2_CheckedChanged);
+				EventHandler handler = new EventHandler(CheckBox2_CheckedChanged);
 				if (this._CheckBox2 != null)
 				{
-					this._CheckBox2.CheckedChanged -= value2;
+					this._CheckBox2.CheckedChanged -= handler;
 				}
 				this._CheckBox2 = value;
 				if (this._CheckBox2 != null)
 				{
-					this._CheckBox2.CheckedChanged += value2;
+					this._CheckBox2.CheckedChanged += handler;
 				}
 			}
 		}
@@ -811,15 +811,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(CheckBox3_CheckedChanged);
+				EventHandler handler = new EventHandler(CheckBox3_CheckedChanged);
 				if (this._CheckBox3 != null)
 				{
-					this._CheckBox3.CheckedChanged -= value2;
+					this._CheckBox3.CheckedChanged -= handler;
 				}
 				this._CheckBox3 = value;
 				if (this._CheckBox3 != null)
 				{
-					this._CheckBox3.CheckedChanged += value2;
+					this._CheckBox3.CheckedChanged += handler;
 				}
 			}
 		}
@@ -834,15 +834,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar1_Scroll);
+				EventHandler handler = new EventHandler(TrackBar1_Scroll);
 				if (this._strongness != null)
 				{
-					this._strongness.Scroll -= value2;
+					this._strongness.Scroll -= handler;
 				}
 				this._strongness = value;
 				if (this._strongness != null)
 				{
-					this._strongness.Scroll += value2;
+					this._strongness.Scroll += handler;
 				}
 			}
 		}
@@ -857,15 +857,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(Label4_Click);
+				EventHandler handler = new EventHandler(Label4_Click);
 				if (this._Label4 != null)
 				{
-					this._Label4.Click -= value2;
+					this._Label4.Click -= handler;
 				}
 				this._Label4 = value;
 				if (this._Label4 != null)
 				{
-					this._Label4.Click += value2;
+					this._Label4.Click += handler;
 				}
 			}
 		}
@@ -880,15 +880,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar2_Scroll);
+				EventHandler handler = new EventHandler(TrackBar2_Scroll);
 				if (this._rf != null)
 				{
-					this._rf.Scroll -= value2;
+					this._rf.Scroll -= handler;
 				}
 				this._rf = value;
 				if (this._rf != null)
 				{
-					this._rf.Scroll += value2;
+					this._rf.Scroll += handler;
 				}
 			}
 		}
@@ -917,15 +917,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar3_Scroll);
+				EventHandler handler = new EventHandler(TrackBar3_Scroll);
 				if (this._rr != null)
 				{
-					this._rr.Scroll -= value2;
+					this._rr.Scroll -= handler;
 				}
 				this._rr = value;
 				if (this._rr != null)
 				{
-					this._rr.Scroll += value2;
+					this._rr.Scroll += handler;
 				}
 			}
 		}
@@ -954,15 +954,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar4_Scroll);
+				EventHandler handler = new EventHandler(TrackBar4_Scroll);
 				if (this._wt != null)
 				{
-					this._wt.Scroll -= value2;
+					this._wt.Scroll -= handler;
 				}
 				this._wt = value;
 				if (this._wt != null)
 				{
-					this._wt.Scroll += value2;
+					this._wt.Scroll += handler;
 				}
 			}
 		}
@@ -991,15 +991,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar8_Scroll);
+				EventHandler handler = new EventHandler(TrackBar8_Scroll);
 				if (this._wrp != null)
 				{
-					this._wrp.Scroll -= value2;
+					this._wrp.Scroll -= handler;
 				}
 				this._wrp = value;
 				if (this._wrp != null)
 				{
-					this._wrp.Scroll += value2;
+					this._wrp.Scroll += handler;
 				}
 			}
 		}
@@ -1028,15 +1028,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar7_Scroll);
+				EventHandler handler = new EventHandler(TrackBar7_Scroll);
 				if (this._wlp != null)
 				{
-					this._wlp.Scroll -= value2;
+					this._wlp.Scroll -= handler;
 				}
 				this._wlp = value;
 				if (this._wlp != null)
 				{
-					this._wlp.Scroll += value2;
+					this._wlp.Scroll += handler;
 				}
 			}
 		}
@@ -1065,15 +1065,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar6_Scroll);
+				EventHandler handler = new EventHandler(TrackBar6_Scroll);
 				if (this._wrlf != null)
 				{
-					this._wrlf.Scroll -= value2;
+					this._wrlf.Scroll -= handler;
 				}
 				this._wrlf = value;
 				if (this._wrlf != null)
 				{
-					this._wrlf.Scroll += value2;
+					this._wrlf.Scroll += handler;
 				}
 			}
 		}
@@ -1102,15 +1102,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar5_Scroll);
+				EventHandler handler = new EventHandler(TrackBar5_Scroll);
 				if (this._wllf != null)
 				{
-					this._wllf.Scroll -= value2;
+					this._wllf.Scroll -= handler;
 				}
 				this._wllf = value;
 				if (this._wllf != null)
 				{
-					this._wllf.Scroll += value2;
+					this._wllf.Scroll += handler;
 				}
 			}
 		}
@@ -1153,15 +1153,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar10_Scroll);
+				EventHandler handler = new EventHandler(TrackBar10_Scroll);
 				if (this._wrs != null)
 				{
-					this._wrs.Scroll -= value2;
+					this._wrs.Scroll -= handler;
 				}
 				this._wrs = value;
 				if (this._wrs != null)
 				{
-					this._wrs.Scroll += value2;
+					this._wrs.Scroll += handler;
 				}
 			}
 		}
@@ -1190,15 +1190,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(TrackBar11_Scroll);
+				EventHandler handler = new EventHandler(TrackBar11_Scroll);
 				if (this._wls != null)
 				{
-					this._wls.Scroll -= value2;
+					this._wls.Scroll -= handler;
 				}
 				this._wls = value;
 				if (this._wls != null)
 				{
-					this._wls.Scroll += value2;
+					this._wls.Scroll += handler;
 				}
 			}
 		}
@@ -1213,15 +1213,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(Label14_Click);
+				EventHandler handler = new EventHandler(Label14_Click);
 				if (this._Label14 != null)
 				{
-					this._Label14.Click -= value2;
+					this._Label14.Click -= handler;
 				}
 				this._Label14 = value;
 				if (this._Label14 != null)
 				{
-					this._Label14.Click += value2;
+					this._Label14.Click += handler;
 				}
 			}
 		}
@@ -1236,24 +1236,24 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler value2 = (s, ev) => Button1_Release(s, (System.EventArgs)ev);
-				System.Windows.Forms.MouseEventHandler value3 = new System.Windows.Forms.MouseEventHandler(Button1_Release);
-				System.Windows.Forms.MouseEventHandler value4 = (s, ev) => Button1_Click(s, (System.EventArgs)ev);
-				System.Windows.Forms.MouseEventHandler value5 = new System.Windows.Forms.MouseEventHandler(Button1_Click);
+				System.Windows.Forms.MouseEventHandler releaseHandler = (s, ev) => Button1_Release(s, (System.EventArgs)ev);
+				System.Windows.Forms.MouseEventHandler releaseMouseHandler = new System.Windows.Forms.MouseEventHandler(Button1_Release);
+				System.Windows.Forms.MouseEventHandler clickHandler = (s, ev) => Button1_Click(s, (System.EventArgs)ev);
+				System.Windows.Forms.MouseEventHandler clickMouseHandler = new System.Windows.Forms.MouseEventHandler(Button1_Click);
 				if (this._Button1 != null)
 				{
-					this._Button1.MouseUp -= value2;
-					this._Button1.MouseUp -= value3;
-					this._Button1.MouseDown -= value4;
-					this._Button1.MouseDown -= value5;
+					this._Button1.MouseUp -= releaseHandler;
+					this._Button1.MouseUp -= releaseMouseHandler;
+					this._Button1.MouseDown -= clickHandler;
+					this._Button1.MouseDown -= clickMouseHandler;
 				}
 				this._Button1 = value;
 				if (this._Button1 != null)
 				{
-					this._Button1.MouseUp += value2;
-					this._Button1.MouseUp += value3;
-					this._Button1.MouseDown += value4;
-					this._Button1.MouseDown += value5;
+					this._Button1.MouseUp += releaseHandler;
+					this._Button1.MouseUp += releaseMouseHandler;
+					this._Button1.MouseDown += clickHandler;
+					this._Button1.MouseDown += clickMouseHandler;
 				}
 			}
 		}
@@ -1268,15 +1268,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(Button2_Click);
+				EventHandler handler = new EventHandler(Button2_Click);
 				if (this._Button2 != null)
 				{
-					this._Button2.Click -= value2;
+					this._Button2.Click -= handler;
 				}
 				this._Button2 = value;
 				if (this._Button2 != null)
 				{
-					this._Button2.Click += value2;
+					this._Button2.Click += handler;
 				}
 			}
 		}
@@ -1291,15 +1291,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(Label15_Click);
+				EventHandler handler = new EventHandler(Label15_Click);
 				if (this._Label15 != null)
 				{
-					this._Label15.Click -= value2;
+					this._Label15.Click -= handler;
 				}
 				this._Label15 = value;
 				if (this._Label15 != null)
 				{
-					this._Label15.Click += value2;
+					this._Label15.Click += handler;
 				}
 			}
 		}
@@ -1314,15 +1314,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(speed_Scroll);
+				EventHandler handler = new EventHandler(speed_Scroll);
 				if (this._speed != null)
 				{
-					this._speed.Scroll -= value2;
+					this._speed.Scroll -= handler;
 				}
 				this._speed = value;
 				if (this._speed != null)
 				{
-					this._speed.Scroll += value2;
+					this._speed.Scroll += handler;
 				}
 			}
 		}
@@ -1351,15 +1351,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(Button3_Click);
+				EventHandler handler = new EventHandler(Button3_Click);
 				if (this._Button3 != null)
 				{
-					this._Button3.Click -= value2;
+					this._Button3.Click -= handler;
 				}
 				this._Button3 = value;
 				if (this._Button3 != null)
 				{
-					this._Button3.Click += value2;
+					this._Button3.Click += handler;
 				}
 			}
 		}
@@ -1402,15 +1402,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(LinkLabel1_LinkClicked_1);
+				LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(LinkLabel1_LinkClicked_1);
 				if (this._LinkLabel1 != null)
 				{
-					this._LinkLabel1.LinkClicked -= value2;
+					this._LinkLabel1.LinkClicked -= handler;
 				}
 				this._LinkLabel1 = value;
 				if (this._LinkLabel1 != null)
 				{
-					this._LinkLabel1.LinkClicked += value2;
+					this._LinkLabel1.LinkClicked += handler;
 				}
 			}
 		}
@@ -1425,15 +1425,15 @@ public class Form1 : Form
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(GroupBox1_Enter);
+				EventHandler handler = new EventHandler(GroupBox1_Enter);
 				if (this._GroupBox1 != null)
 				{
-					this._GroupBox1.Enter -= value2;
+					this._GroupBox1.Enter -= handler;
 				}
 				this._GroupBox1 = value;
 				if (this._GroupBox1 != null)
 				{
-					this._GroupBox1.Enter += value2;
+					this._GroupBox1.Enter += handler;
 				}
 			}
 		}
